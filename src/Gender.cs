@@ -1,0 +1,10 @@
+namespace Domain;
+
+/// <summary>
+/// Members have implicit values from zero, so default(Gender) is man.
+/// </summary>
+public enum Gender
+{
+    man,
+    woman
+}
